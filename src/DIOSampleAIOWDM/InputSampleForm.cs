@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using AIOWDMNet;
 
@@ -109,8 +110,7 @@ namespace DIOSampleAIOWDM
 
                 cardList.Items.Add("CardNum #" + cardIndex.ToString("d2") + ": " + desc);
 
-                // Keyed by the driver card index, the same number the tick handler uses for its
-                // lookup.
+                // Keyed by the driver card index, which the selected entry maps back to.
                 foundDeviceData.Add((uint)cardIndex, validDeviceIDLookup[devId]);
 
                 cardList.SelectedIndex = 0;
@@ -120,8 +120,8 @@ namespace DIOSampleAIOWDM
 
         private void CardList_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // The list position is used directly as the driver card number.
-            cardNum = (uint)cardList.SelectedIndex;
+            // Entries are listed in driver card number order, as are the keys of foundDeviceData.
+            cardNum = foundDeviceData.Keys.OrderBy(k => k).ElementAt(cardList.SelectedIndex);
             // The poll timer starts only once a card is selected, so each tick reads a chosen
             // cardNum.
             DigitalInputPollTimer.Enabled = true;

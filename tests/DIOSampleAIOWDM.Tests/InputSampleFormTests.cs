@@ -90,4 +90,18 @@ public class InputSampleFormTests
             Assert.Equal(0u, AIOWDM.RelInPortB(0, 0));
         }
     }
+
+    [Fact]
+    public void ACardListedAfterAnUnreadableOneIsTheOneDriven()
+    {
+        using (var form = Open(",Unreadable;0x104,Relay card"))
+        {
+            Assert.Equal("CardNum #01: Relay card", Find<ComboBox>(form, "cardList").Text);
+            Protected(Find<CheckBox>(form, "out0"), "OnClick");
+            Assert.Equal(0x01u, AIOWDM.RelInPortB(1, 0));
+            Assert.Equal(0u, AIOWDM.RelInPortB(0, 0));
+            Tick(form);
+            Assert.Equal("00000001 Relays Readback", Find<Label>(form, "ISOReadback").Text);
+        }
+    }
 }
