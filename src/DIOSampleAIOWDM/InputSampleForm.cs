@@ -108,6 +108,14 @@ namespace DIOSampleAIOWDM
                     continue;
                 }
 
+                // A device id missing from validDeviceIDLookup has no known I/O layout; it is logged
+                // and left out too.
+                if (!validDeviceIDLookup.ContainsKey(devId))
+                {
+                    log.Items.Add("Unsupported Device ID 0x" + devId.ToString("X") + " for Card Number " + cardIndex.ToString());
+                    continue;
+                }
+
                 cardList.Items.Add("CardNum #" + cardIndex.ToString("d2") + ": " + desc);
 
                 // Keyed by the driver card index, which the selected entry maps back to.

@@ -38,14 +38,15 @@ public class InputSampleFormTests
     [Fact]
     public void LoadListsQueriedCardsAndLogsTheOthers()
     {
-        using (var form = Open("0x104,Relay card;x,Unreadable;0x110,FET card"))
+        using (var form = Open("0x104,Relay card;x,Unreadable;0x999,Unknown card;0x110,FET card"))
         {
             var log = Find<ListBox>(form, "log").Items.Cast<string>().ToList();
             var cardList = Find<ComboBox>(form, "cardList");
             Assert.Equal(new[] {
-                "AIOWDM.GetNumCards reports 3 cards installed",
-                "AIOWDM.QueryCardInfo returned FALSE - Error for Card Number 1" }, log);
-            Assert.Equal(new[] { "CardNum #00: Relay card", "CardNum #02: FET card" }, cardList.Items.Cast<string>());
+                "AIOWDM.GetNumCards reports 4 cards installed",
+                "AIOWDM.QueryCardInfo returned FALSE - Error for Card Number 1",
+                "Unsupported Device ID 0x999 for Card Number 2" }, log);
+            Assert.Equal(new[] { "CardNum #00: Relay card", "CardNum #03: FET card" }, cardList.Items.Cast<string>());
             Assert.Equal(0, cardList.SelectedIndex);
         }
     }
