@@ -16,7 +16,7 @@ namespace DIOSampleAIOWDM
         /// skips to 0x4 and 0x5. So index 2 goes to offset 0x4, and any index above 3 is out of
         /// range.
         /// </summary>
-        static private uint[] byteIndexToRegiserOffset = { 0x0, 0x1, 0x4, 0x5 };
+        static private uint[] byteIndexToRegisterOffset = { 0x0, 0x1, 0x4, 0x5 };
 
         /// <summary>
         /// Per-device I/O layout plus the output type text shown beside the readback.
@@ -42,12 +42,12 @@ namespace DIOSampleAIOWDM
 
         void DIO_Write8(uint cardNum, uint byteIndex, byte value)
         {
-            AIOWDM.RelOutPortB(cardNum, byteIndexToRegiserOffset[byteIndex], value);
+            AIOWDM.RelOutPortB(cardNum, byteIndexToRegisterOffset[byteIndex], value);
         }
 
         uint DIO_Read8(uint cardNum, uint byteIndex)
         {
-            return AIOWDM.RelInPortB(cardNum, byteIndexToRegiserOffset[byteIndex]);
+            return AIOWDM.RelInPortB(cardNum, byteIndexToRegisterOffset[byteIndex]);
         }
 
         /// <summary>
@@ -65,7 +65,7 @@ namespace DIOSampleAIOWDM
                 bits &= ~(uint)mask;
             // Read-modify-write keeps the other seven bits. Example: readback 0x05, clearing bit
             // 2, gives 0x05 & ~0x04 = 0x01.
-            AIOWDM.RelOutPortB(cardNum, byteIndexToRegiserOffset[bitIndex / 8], (byte)bits);
+            AIOWDM.RelOutPortB(cardNum, byteIndexToRegisterOffset[bitIndex / 8], (byte)bits);
             return 0;
         }
 
