@@ -165,9 +165,9 @@ namespace DIOSampleAIOWDM
         {
             CheckBox cb = sender as CheckBox;
             // Each Tag holds "0" to "7", so clicks only ever write byte 0.
-            var ouput = byte.Parse(cb.Tag as string);
+            var output = byte.Parse(cb.Tag as string);
             bool val = cb.Checked;
-            DIO_Write1(cardNum, ouput, val);
+            DIO_Write1(cardNum, output, val);
         }
 
         private void out0_CheckedChanged(object sender, EventArgs e)
