@@ -166,8 +166,7 @@ namespace DIOSampleAIOWDM
             CheckBox cb = sender as CheckBox;
             // Each Tag holds "0" to "7", so clicks only ever write byte 0.
             var output = byte.Parse(cb.Tag as string);
-            bool val = cb.Checked;
-            DIO_Write1(cardNum, output, val);
+            DIO_Write1(cardNum, output, cb.Checked);
         }
 
         private void out0_CheckedChanged(object sender, EventArgs e)
